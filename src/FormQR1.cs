@@ -172,6 +172,10 @@ namespace IDCardScanner
             picSurface.Refresh();
 
             Bitmap bmp = TGMTimage.LoadBitmapWithoutLock(m_imagePath);
+            Task.Run(() =>
+            {
+                Detect(bmp);
+            });
         }
 
         private void StartWebcamQR()
@@ -704,6 +708,7 @@ namespace IDCardScanner
             appear.personGroup_id = person.personGroup_id;
 
             //lưu ảnh
+            System.IO.Directory.CreateDirectory(imageFolder);
             if (picFront.Image != null)
             {
                 picFront.Image.Save(fileImageFront, ImageFormat.Jpeg);
@@ -945,11 +950,14 @@ namespace IDCardScanner
                     // Emptying the path re-enables webcam scanning in OnWebcamQRFrame.
                     if (m_imagePath != "")
                     {
-                        //Đánh dấu lỗi
-                        this.Invoke((MethodInvoker)delegate
+                        //Đánh dấu lỗi khi ảnh không có mã
+                        if (qrs == null || qrs.Length == 0)
                         {
-                            lbl_cannotRead.Visible = true;
-                        });
+                            this.Invoke((MethodInvoker)delegate
+                            {
+                                lbl_cannotRead.Visible = true;
+                            });
+                        }
                         m_imagePath = "";
                     }
                 }
