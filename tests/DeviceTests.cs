@@ -1,0 +1,73 @@
+using System.Drawing;
+using System.IO;
+using System.Text;
+using Xunit;
+
+namespace IDCardScanner.Tests
+{
+    [Collection("App")]
+    public class DeviceTests
+    {
+        private readonly AppFixture App;
+
+        public DeviceTests(AppFixture app)
+        {
+            App = app;
+            App.Ui(() => App.Call("ClearControl"));
+        }
+
+        [Fact]
+        public void SerialReaderLineFillsTheFields()
+        {
+            using (FileStream peer = new FileStream(AppFixture.SerialPeer, FileMode.Open, FileAccess.Write))
+            {
+                byte[] line = Encoding.UTF8.GetBytes("079200000002|111222333|Lê Thị Hồng|20111995|Nữ|Đà Nẵng\r\n");
+                peer.Write(line, 0, line.Length);
+            }
+
+            AppFixture.WaitFor(() => App.Text("txt_name") == "Lê Thị Hồng");
+            Assert.Equal("079200000002", App.Text("txt_cccd"));
+            Assert.Equal("20/11/1995", App.Text("txt_birthday"));
+            Assert.True(App.Ui(() => App.Get<System.Windows.Forms.RadioButton>("rd_female").Checked));
+        }
+
+        [Fact]
+        public void ZebraScanFillsTheFieldsAndAMalformedOneIsReported()
+        {
+            App.ZebraInput.Push("079200000003|987654321|Phạm Văn C|01011980|Nam|Cần Thơ|02022020");
+            AppFixture.WaitFor(() => App.Text("txt_name") == "Phạm Văn C");
+            Assert.Equal("02/02/2020", App.Text("txt_issueDate"));
+
+            App.ZebraInput.Push("not|a card");
+            AppFixture.WaitFor(() => App.Ui(() => App.StatusLabel().Text) == "Không đúng định dạng:not|a card");
+            Assert.Equal(Color.Red, App.Ui(() => App.StatusLabel().ForeColor));
+            Assert.Equal("Phạm Văn C", App.Text("txt_name"));
+        }
+
+        [Fact]
+        public void FileScanFillsTheFieldsOrShowsTheError()
+        {
+            App.ClearOutput();
+            App.Ui(() =>
+            {
+                App.Set("m_imagePath", "card.png");
+                App.Call("Detect", AppFixture.QrImage("079200000004|123123123|Võ Thị Ánh|15031999|Nữ|Vũng Tàu"));
+            });
+            Assert.Equal("Võ Thị Ánh", App.Text("txt_name"));
+            Assert.False(App.Ui(() => App.Ctl("lbl_cannotRead").Visible));
+            Assert.Equal("", App.Get<string>("m_imagePath"));
+            Assert.Contains(@"Sound: playing sound\DING.mp3", App.Output());
+
+            App.Ui(() =>
+            {
+                App.Call("ClearControl");
+                App.Set("m_imagePath", "blank.png");
+                App.Call("Detect", new Bitmap(300, 200));
+            });
+            Assert.Equal("", App.Text("txt_cccd"));
+            Assert.True(App.Ui(() => App.Ctl("lbl_cannotRead").Visible));
+            Assert.Equal("", App.Get<string>("m_imagePath"));
+            Assert.False(App.Get<AtomicBool>("_isDetecting").Get());
+        }
+    }
+}
