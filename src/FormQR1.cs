@@ -273,6 +273,7 @@ namespace IDCardScanner
                 //Nếu đang load quét thì bỏ qua
                 if (m_imagePath != "")
                 {
+                    _isDetecting.Set(false);
                     return;
                 }
             }

@@ -45,6 +45,18 @@ namespace IDCardScanner.Tests
         }
 
         [Fact]
+        public void WebcamScanResumesAfterTheFileDialogIsCancelled()
+        {
+            Bitmap qr = AppFixture.QrImage("079200000005|321321321|Đỗ Văn Cam|01011970|Nam|Hà Giang");
+            App.Set("m_imagePath", "selecting");
+            App.Call("OnWebcamQRFrame", null, new AForge.Video.NewFrameEventArgs(qr));
+            App.Set("m_imagePath", "");
+            App.Call("OnWebcamQRFrame", null, new AForge.Video.NewFrameEventArgs(qr));
+
+            AppFixture.WaitFor(() => App.Text("txt_name") == "Đỗ Văn Cam");
+        }
+
+        [Fact]
         public void FileScanFillsTheFieldsOrShowsTheError()
         {
             App.ClearOutput();
