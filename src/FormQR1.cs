@@ -952,13 +952,10 @@ namespace IDCardScanner
                     if (m_imagePath != "")
                     {
                         //Đánh dấu lỗi khi ảnh không có mã
-                        if (qrs == null || qrs.Length == 0)
+                        this.Invoke((MethodInvoker)delegate
                         {
-                            this.Invoke((MethodInvoker)delegate
-                            {
-                                lbl_cannotRead.Visible = true;
-                            });
-                        }
+                            lbl_cannotRead.Visible = qrs == null || qrs.Length == 0;
+                        });
                         m_imagePath = "";
                     }
                 }
