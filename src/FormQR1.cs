@@ -50,6 +50,10 @@ namespace IDCardScanner
         private bool m_formClosed = false;
         private bool m_formVisible = false;
         /// <summary>
+        /// Set when hiding the form has released the devices; showing it again restarts them.
+        /// </summary>
+        private bool m_released = false;
+        /// <summary>
         /// Counts saves in this session only; it numbers the result cards.
         /// </summary>
         private int m_count = 0;
@@ -66,6 +70,12 @@ namespace IDCardScanner
         /// is pending.
         /// </summary>
         string m_imagePath = "";
+
+        /// <summary>
+        /// The card numbers as read; with hideText on, the boxes show only their first five digits.
+        /// </summary>
+        private string m_readCCCD = "";
+        private string m_readCMND = "";
 
         public FormQR1()
         {
@@ -117,13 +127,23 @@ namespace IDCardScanner
 
         private void FormQR_VisibleChanged(object sender, EventArgs e)
         {
-            // Hiding the form releases the cameras and the serial reader. The frame handlers also
-            // check m_formVisible.
+            // Hiding the form releases the cameras and the serial reader, and showing it again
+            // restarts them. The frame handlers also check m_formVisible.
             m_formVisible = Visible;
             if (!m_formVisible)
             {
                 StopAllWebcam();
                 DisconnectHoneywell();
+                m_released = true;
+            }
+            else if (m_released)
+            {
+                m_released = false;
+                StartWebcamQR();
+                if (Program.enableComPort)
+                {
+                    ConnectCOMPort();
+                }
             }
         }
 
@@ -135,6 +155,10 @@ namespace IDCardScanner
 
             StopAllWebcam();
             DisconnectHoneywell();
+            if (Program.enableZebra)
+            {
+                FormZebra.GetInstance().onBarcodeEvent -= OnBarcodeEvent;
+            }
             // Cleared so GetInstance builds a new form after this one has been closed.
             m_instance = null;
         }
@@ -255,7 +279,7 @@ namespace IDCardScanner
                 return;
             }
 
-            picQR.Image = TGMTimage.FastClone(eventArgs.Frame);
+            ShowFrame(picQR, TGMTimage.FastClone(eventArgs.Frame));
 
             //Nếu đang quét thì không quét tiếp
             if (_isDetecting.Get())
@@ -319,13 +343,30 @@ namespace IDCardScanner
             // the snapshot that gets saved.
             if (m_playWebcam1)
             {
-                picFront.Image = (Bitmap)eventArgs.Frame.Clone();
+                ShowFrame(picFront, (Bitmap)eventArgs.Frame.Clone());
             }
             if (m_playWebcam2)
             {
-                picBack.Image = (Bitmap)eventArgs.Frame.Clone();
+                ShowFrame(picBack, (Bitmap)eventArgs.Frame.Clone());
             }
 
+        }
+
+        /// <summary>
+        /// Puts a frame in a box on the UI thread, which also paints the box, and frees the frame it
+        /// replaces.
+        /// </summary>
+        private void ShowFrame(PictureBox box, Image frame)
+        {
+            box.BeginInvoke((MethodInvoker)delegate
+            {
+                Image old = box.Image;
+                box.Image = frame;
+                if (old != null)
+                {
+                    old.Dispose();
+                }
+            });
         }
 
         /// <summary>
@@ -347,10 +388,12 @@ namespace IDCardScanner
 
             string cccd = items[0];
             string cmnd = items[1];
+            m_readCCCD = cccd;
+            m_readCMND = cmnd;
             if (Program.hideText)
             {
-                // Substring(0, 5) needs at least five characters. With hideText on, the shortened
-                // number is also what gets looked up and, through txt_cccd, saved.
+                // Substring(0, 5) needs at least five characters. Only the boxes show the shortened
+                // numbers; the lookup below and Save use the full ones.
                 cccd = cccd.Substring(0, 5);
                 if (cmnd != "")
                 {
@@ -385,7 +428,7 @@ namespace IDCardScanner
                 txt_issueDate.Text = dt.ToString("dd/MM/yyyy");
             }
 
-            DisplayExistPerson(cccd);
+            DisplayExistPerson(m_readCCCD);
         }
 
         private void DisplayExistPerson(string CCCD)
@@ -625,8 +668,8 @@ namespace IDCardScanner
             {
                 person = m_existPerson;
             }
-            person.CCCD = txt_cccd.Text;
-            person.CMND = txt_cmnd.Text;
+            person.CCCD = FullNumber(txt_cccd.Text, m_readCCCD);
+            person.CMND = FullNumber(txt_cmnd.Text, m_readCMND);
             person.cardType = cb_cardType.SelectedItem.ToString();
             person.fullName = txt_name.Text;
             person.fullName_ascii = TGMTutil.RemoveVNaccent(txt_name.Text);
@@ -688,8 +731,8 @@ namespace IDCardScanner
             string imageFolder = "image\\" + DateTime.Now.Year.ToString() + "\\" + DateTime.Now.ToString("MM") + "\\" + DateTime.Now.Day.ToString() + "\\";
             string cccdFileName = ToFileNamePart(txt_cccd.Text);
             // Front and back share one timestamp and differ only by the _truoc or _sau suffix.
-            string fileImageFront = imageFolder + cccdFileName + "_" + DateTime.Now.ToString("hh-mm-ss") + "_truoc.jpg";
-            string fileImageBack = imageFolder + cccdFileName + "_" + DateTime.Now.ToString("hh-mm-ss") + "_sau.jpg";
+            string fileImageFront = imageFolder + cccdFileName + "_" + DateTime.Now.ToString("HH-mm-ss") + "_truoc.jpg";
+            string fileImageBack = imageFolder + cccdFileName + "_" + DateTime.Now.ToString("HH-mm-ss") + "_sau.jpg";
 
             // Copied after the state toggle, so the appear carries the new count and state.
             appear.CCCD = person.CCCD;
@@ -764,6 +807,15 @@ namespace IDCardScanner
         }
 
 
+        /// <summary>
+        /// With hideText on, a box that still shows the first digits of the number read stands for
+        /// the whole number.
+        /// </summary>
+        private static string FullNumber(string shown, string read)
+        {
+            return Program.hideText && shown != "" && read.StartsWith(shown) ? read : shown;
+        }
+
         private static string ToFileNamePart(string text)
         {
             // Each invalid file-name character becomes "_", for example "12/34" gives "12_34" and
@@ -795,6 +847,8 @@ namespace IDCardScanner
             // Without a found person, the next Save creates a new Person unless a lookup runs
             // first.
             m_existPerson = null;
+            m_readCCCD = "";
+            m_readCMND = "";
         }
 
         private void ConnectCOMPort()
@@ -843,7 +897,7 @@ namespace IDCardScanner
                 // Line breaks are stripped so the lookup key is the bare number.
                 string CCCD = txt_cccd.Text.Replace("\r\n", "");
 
-                DisplayExistPerson(CCCD);
+                DisplayExistPerson(FullNumber(CCCD, m_readCCCD));
             }
         }
 
@@ -855,7 +909,7 @@ namespace IDCardScanner
             }
             string CCCD = txt_cccd.Text.Replace("\r\n", "");
 
-            DisplayExistPerson(CCCD);
+            DisplayExistPerson(FullNumber(CCCD, m_readCCCD));
         }
 
         private void DisconnectHoneywell()
@@ -943,6 +997,7 @@ namespace IDCardScanner
             {
                 
                 TGMT.QR[] qrs = Program.scanner.Scan(bmp);
+                bmp.Dispose();
 
                 circle1.Next();
 
@@ -971,6 +1026,7 @@ namespace IDCardScanner
                 //nếu thay đổi màn hình thì không chạy tiếp
                 if (m_formClosed || !m_formVisible)
                 {
+                    _isDetecting.Set(false);
                     return;
                 }
 

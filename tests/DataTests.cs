@@ -77,6 +77,34 @@ namespace IDCardScanner.Tests
             Assert.Equal(210, cards.Last().group1.Height);
         }
 
+        [Fact]
+        public void HiddenNumbersAreShownShortButLookedUpAndSavedInFull()
+        {
+            try
+            {
+                Program.hideText = true;
+                DBMgr.Execute("INSERT INTO person (CCCD, phone, count, state) VALUES (@CCCD, '0977', 1, @state)", new { CCCD = CCCD, state = States.Ra });
+                App.Ui(() =>
+                {
+                    App.Call("DisplayResult", CCCD + "|123456789|Nguyễn Văn Đức|05061985|Nam|Huế");
+                    Assert.Equal("07920", App.Ctl("txt_cccd").Text);
+                    Assert.Equal("0977", App.Ctl("txt_phone").Text);
+                    App.Save();
+                });
+
+                DataRow person = Rows("person").Rows[0];
+                Assert.Equal(2, person["count"]);
+                Assert.Equal("123456789", person["CMND"]);
+                Assert.Equal("123456789", Rows("appear").Rows[0]["CMND"]);
+                Assert.Empty(DBMgr.Query("SELECT * FROM person WHERE CCCD = '07920'").Rows);
+            }
+            finally
+            {
+                App.ApplyTestSettings();
+                AppFixture.DeletePerson("07920");
+            }
+        }
+
         [Theory]
         [InlineData(1, false, "Relay 0: channel 1 on", "Zebra: LED 1 on")]
         [InlineData(2, true, "Relay 0: channel 2 on", "Zebra: LED 3 on")]

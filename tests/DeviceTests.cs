@@ -1,6 +1,10 @@
+using System;
 using System.Drawing;
 using System.IO;
+using System.Reflection;
 using System.Text;
+using System.Windows.Forms;
+using Scanner_SDK_Sample_Application;
 using Xunit;
 
 namespace IDCardScanner.Tests
@@ -32,6 +36,22 @@ namespace IDCardScanner.Tests
         }
 
         [Fact]
+        public void SerialReaderReconnectsWhenTheFormIsShownAgain()
+        {
+            App.Ui(() => App.Form.Hide());
+            // The released reader's thread ends within its half-second read timeout.
+            System.Threading.Thread.Sleep(600);
+            App.Ui(() => App.Form.Show());
+            using (FileStream peer = new FileStream(AppFixture.SerialPeer, FileMode.Open, FileAccess.Write))
+            {
+                byte[] line = Encoding.UTF8.GetBytes("079200000006|111222444|Hà Văn Dũng|02021992|Nam|Lào Cai\r\n");
+                peer.Write(line, 0, line.Length);
+            }
+
+            AppFixture.WaitFor(() => App.Text("txt_name") == "Hà Văn Dũng");
+        }
+
+        [Fact]
         public void ZebraScanFillsTheFieldsAndAMalformedOneIsReported()
         {
             App.ZebraInput.Push("079200000003|987654321|Phạm Văn C|01011980|Nam|Cần Thơ|02022020");
@@ -42,6 +62,38 @@ namespace IDCardScanner.Tests
             AppFixture.WaitFor(() => App.Ui(() => App.StatusLabel().Text) == "Không đúng định dạng:not|a card");
             Assert.Equal(Color.Red, App.Ui(() => App.StatusLabel().ForeColor));
             Assert.Equal("Phạm Văn C", App.Text("txt_name"));
+        }
+
+        [Fact]
+        public void ClosedFormNoLongerTakesZebraScans()
+        {
+            try
+            {
+                Program.enableComPort = false;
+                FormQR1 closed = App.Ui(() => new FormQR1());
+                App.Ui(() => closed.Show());
+                App.Ui(() => closed.Close());
+            }
+            finally
+            {
+                typeof(FormQR1).GetField("m_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, App.Form);
+                App.ApplyTestSettings();
+            }
+            Delegate scanned = (Delegate)typeof(FormZebra).GetField("onBarcodeEvent", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(FormZebra.GetInstance());
+            scanned.DynamicInvoke(FormZebra.GetInstance(), "079200000007|555666777|Lý Thị Én|03031993|Nữ|Sơn La");
+
+            AppFixture.WaitFor(() => App.Text("txt_name") == "Lý Thị Én");
+        }
+
+        [Fact]
+        public void WebcamFramesFreeTheFrameTheyReplace()
+        {
+            App.Call("OnWebcamPictureFrame", null, new AForge.Video.NewFrameEventArgs(new Bitmap(40, 30)));
+            Image first = App.Ui(() => App.Get<PictureBox>("picFront").Image);
+            App.Call("OnWebcamPictureFrame", null, new AForge.Video.NewFrameEventArgs(new Bitmap(40, 30)));
+
+            Assert.NotSame(first, App.Ui(() => App.Get<PictureBox>("picFront").Image));
+            Assert.Throws<ArgumentException>(() => first.Width);
         }
 
         [Fact]
