@@ -228,8 +228,7 @@ namespace IDCardScanner
                 m_webcamQR = new VideoCaptureDevice(capDevices[Program.wcQRIdx].MonikerString);
                 m_webcamQR.NewFrame += new NewFrameEventHandler(OnWebcamQRFrame);
 
-                VideoCapabilities maxC = TGMTwebcam.SelectResolution(m_webcamQR, Program.resolutionQRIdx);
-                m_webcamQR.VideoResolution = maxC;
+                m_webcamQR.VideoResolution = TGMTwebcam.SelectResolution(m_webcamQR, Program.resolutionQRIdx);
                 m_webcamQR.Start();
             }
 
@@ -238,8 +237,7 @@ namespace IDCardScanner
                 m_webcamPicture = new VideoCaptureDevice(capDevices[Program.wcPictureIdx].MonikerString);
                 m_webcamPicture.NewFrame += new NewFrameEventHandler(OnWebcamPictureFrame);
 
-                VideoCapabilities maxC = TGMTwebcam.SelectResolution(m_webcamPicture, Program.resolutionPictureIdx);
-                m_webcamPicture.VideoResolution = maxC;
+                m_webcamPicture.VideoResolution = TGMTwebcam.SelectResolution(m_webcamPicture, Program.resolutionPictureIdx);
                 m_webcamPicture.Start();
             }
         }
@@ -262,8 +260,7 @@ namespace IDCardScanner
                 m_webcamPicture = new VideoCaptureDevice(capDevices[Program.wcPictureIdx].MonikerString);
                 m_webcamPicture.NewFrame += new NewFrameEventHandler(OnWebcamPictureFrame);
 
-                VideoCapabilities maxC = TGMTwebcam.SelectResolution(m_webcamPicture, Program.resolutionPictureIdx);
-                m_webcamPicture.VideoResolution = maxC;
+                m_webcamPicture.VideoResolution = TGMTwebcam.SelectResolution(m_webcamPicture, Program.resolutionPictureIdx);
                 m_webcamPicture.Start();
             }
         }
