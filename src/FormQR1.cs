@@ -406,7 +406,7 @@ namespace IDCardScanner
             // ParseExact throws on any other form; for example 01021990 shows as 01/02/1990. The
             // issue date below uses TryParseExact and is just left blank when invalid.
             DateTime date = DateTime.ParseExact(items[3], "ddMMyyyy", CultureInfo.InvariantCulture);
-            txt_birthday.Text = date.ToString("dd/MM/yyyy");
+            txt_birthday.Text = date.ToString(Dates.ddMMyyyy);
 
             // Any value other than exactly "Nam" selects female.
             if (items[4] == "Nam")
@@ -422,7 +422,7 @@ namespace IDCardScanner
             DateTime dt;
             if (items.Length > 6 && DateTime.TryParseExact(items[6], "ddMMyyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out dt))
             {
-                txt_issueDate.Text = dt.ToString("dd/MM/yyyy");
+                txt_issueDate.Text = dt.ToString(Dates.ddMMyyyy);
             }
 
             DisplayExistPerson(m_readCCCD);
