@@ -351,7 +351,7 @@ namespace IDCardScanner
 
         /// <summary>
         /// Puts a frame in a box on the UI thread, which also paints the box, and frees the frame it
-        /// replaces.
+        /// replaces; the box's own loading and error images stay.
         /// </summary>
         private void ShowFrame(PictureBox box, Image frame)
         {
@@ -359,7 +359,7 @@ namespace IDCardScanner
             {
                 Image old = box.Image;
                 box.Image = frame;
-                if (old != null)
+                if (old != null && old != box.InitialImage && old != box.ErrorImage)
                 {
                     old.Dispose();
                 }

@@ -94,6 +94,19 @@ namespace IDCardScanner.Tests
 
             Assert.NotSame(first, App.Ui(() => App.Get<PictureBox>("picFront").Image));
             Assert.Throws<ArgumentException>(() => first.Width);
+
+            // A frame over a file being loaded leaves the box's own placeholder for the next file.
+            string fileA = Path.Combine(Path.GetTempPath(), "front-a.png"), fileB = Path.Combine(Path.GetTempPath(), "front-b.png");
+            new Bitmap(20, 10).Save(fileA);
+            new Bitmap(30, 15).Save(fileB);
+            App.Ui(() =>
+            {
+                App.Ctl("browseFileFront").Text = fileA;
+                App.Call("OnWebcamPictureFrame", null, new AForge.Video.NewFrameEventArgs(new Bitmap(40, 30)));
+            });
+            AppFixture.WaitFor(() => App.Ui(() => App.Get<PictureBox>("picFront").Image.Width) == 20);
+            App.Ui(() => App.Ctl("browseFileFront").Text = fileB);
+            AppFixture.WaitFor(() => App.Ui(() => App.Get<PictureBox>("picFront").Image.Width) == 30);
         }
 
         [Fact]
